@@ -1,0 +1,31 @@
+namespace App.Signing
+{
+    /// <summary>
+    /// Signs and verifies with ECDSA over SHA-512; the key strings are resolved through KeyLoader
+    /// on every call, so each call reloads its key.
+    /// </summary>
+    internal class EcdsaSha512Signer:SignerBase
+    {
+        public override byte[] Sign(byte[] data, string privateKey,string password) {
+            var private_key=(KeyParameter)KeyLoader.Load(privateKey, password);
+            // A fresh signer per call keeps Sign and Verify free of shared state between calls.
+            var factory = SignerUtilities.GetSigner(signatureAlgorithm);
+            factory.Init(true, private_key);
+            factory.BlockUpdate(data, 0, data.Length);
+            return factory.GenerateSignature();
+        }
+        public override bool Verify(byte[] data,byte[] signature, string publicKey) {
+            var public_key = (KeyParameter)KeyLoader.Load(publicKey);
+            var factory = SignerUtilities.GetSigner(signatureAlgorithm);
+            factory.Init(false, public_key);
+            factory.BlockUpdate(data, 0, data.Length);
+            // A signature that does not match is reported as false.
+            return factory.VerifySignature(signature);
+        }
+
+        public EcdsaSha512Signer() {
+            signatureAlgorithm = SignatureOids.ECDsaWithSha512.GetId();
+        }
+
+    }
+}
