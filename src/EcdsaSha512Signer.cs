@@ -7,7 +7,7 @@ namespace App.Signing
     internal class EcdsaSha512Signer:SignerBase
     {
         public override byte[] Sign(byte[] data, string privateKey,string password) {
-            var private_key=(KeyParameter)KeyLoader.Load(privateKey, password);
+            var private_key=KeyLoader.Load(privateKey, password);
             // A fresh signer per call keeps Sign and Verify free of shared state between calls.
             var factory = SignerUtilities.GetSigner(signatureAlgorithm);
             factory.Init(true, private_key);
@@ -15,7 +15,7 @@ namespace App.Signing
             return factory.GenerateSignature();
         }
         public override bool Verify(byte[] data,byte[] signature, string publicKey) {
-            var public_key = (KeyParameter)KeyLoader.Load(publicKey);
+            var public_key = KeyLoader.Load(publicKey);
             var factory = SignerUtilities.GetSigner(signatureAlgorithm);
             factory.Init(false, public_key);
             factory.BlockUpdate(data, 0, data.Length);
