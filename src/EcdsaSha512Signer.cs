@@ -24,7 +24,7 @@ namespace App.Signing
         }
 
         public EcdsaSha512Signer() {
-            signatureAlgorithm = SignatureOids.ECDsaWithSha512.GetId();
+            signatureAlgorithm = X9ObjectIdentifiers.ECDsaWithSha512.Id;
         }
 
     }
