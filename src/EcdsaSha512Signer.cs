@@ -9,18 +9,18 @@ namespace App.Signing
         public override byte[] Sign(byte[] data, string privateKey,string password) {
             var private_key=KeyLoader.Load(privateKey, password);
             // A fresh signer per call keeps Sign and Verify free of shared state between calls.
-            var factory = SignerUtilities.GetSigner(signatureAlgorithm);
-            factory.Init(true, private_key);
-            factory.BlockUpdate(data, 0, data.Length);
-            return factory.GenerateSignature();
+            var signer = SignerUtilities.GetSigner(signatureAlgorithm);
+            signer.Init(true, private_key);
+            signer.BlockUpdate(data, 0, data.Length);
+            return signer.GenerateSignature();
         }
         public override bool Verify(byte[] data,byte[] signature, string publicKey) {
             var public_key = KeyLoader.Load(publicKey);
-            var factory = SignerUtilities.GetSigner(signatureAlgorithm);
-            factory.Init(false, public_key);
-            factory.BlockUpdate(data, 0, data.Length);
+            var signer = SignerUtilities.GetSigner(signatureAlgorithm);
+            signer.Init(false, public_key);
+            signer.BlockUpdate(data, 0, data.Length);
             // A signature that does not match is reported as false.
-            return factory.VerifySignature(signature);
+            return signer.VerifySignature(signature);
         }
 
         public EcdsaSha512Signer() {
